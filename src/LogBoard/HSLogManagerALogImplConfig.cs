@@ -1,0 +1,14 @@
+using CallaRix.Interface.IOC;
+using CallaRix.Common.Inner;
+using GLib;
+
+namespace CallaRix.LogBoard
+{
+    public static class HSLogManagerALogImplConfig
+    {
+        /// <summary>
+        /// Static switch with default false; every reader shares one process-wide value.
+        /// </summary>
+        public static bool UseFailBackLogManager { get; set; }
+    }
+}
