@@ -1,5 +1,3 @@
-using GLib;
-
 namespace CallaRix.LogBoard
 {
     public static class AsyncTargetWrapperConfig

@@ -1,7 +1,3 @@
-using CallaRix.Interface.IOC;
-using CallaRix.Common.Inner;
-using GLib;
-
 namespace CallaRix.LogBoard
 {
     public static class HSLogManagerALogImplConfig

@@ -1,5 +1,3 @@
-using CallaRix.Common.Inner;
-
 namespace CallaRix.Common.Inner
 {
     public class HSMiniJsonConfig
